@@ -31,7 +31,7 @@ public class Dice : MonoBehaviour
 	{
 		Debug.Log("doDice");
 
-		for (int i = 0; i < count ; i ++)
+		for (int i = 0; i < count && i < dice.Length ; i ++)
 		{
 			// Keeps a 50 unit margin and centres on the root, e.g. width 800 gives x from -350 to
 			// 350.

@@ -38,7 +38,6 @@ namespace UnityEngine
 		{
 			get { return active && (parent == null || parent.activeInHierarchy); }
 		}
-		// Whether this object is root or below it.
 		bool isIn (GameObject root)
 		{
 			return this == root || parent != null && parent.isIn(root);

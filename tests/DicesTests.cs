@@ -49,5 +49,7 @@ public class DicesTests
 				Assert.InRange(die.transform.localPosition.y, -210, 270);
 			}
 		}
+		Dice.count = 7;
+		click("Roll");
 	}
 }
