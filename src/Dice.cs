@@ -42,8 +42,8 @@ public class Dice : MonoBehaviour
 			Debug.Log("y = " + ry);
 			dice[i].transform.localPosition = new Vector3(rx, ry, 0);
 			// The integer Range excludes its upper bound, so max + 1 gives faces 1 to max.
-			int num = Random.Range(1,max + 1);
-			dice[i].GetComponent<UI2DSprite>().sprite2D = Resources.Load<Sprite>("Dice/" + num);
+			int face = Random.Range(1,max + 1);
+			dice[i].GetComponent<UI2DSprite>().sprite2D = Resources.Load<Sprite>("Dice/" + face);
 		}
 	}
 
