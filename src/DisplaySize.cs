@@ -22,6 +22,6 @@ public class DisplaySize
 		float rootSpaceRatio = (float)root.activeHeight / Screen.height;
 		
 		width = Mathf.Ceil(Screen.width * rootSpaceRatio);
-		height = Mathf.Ceil((float)root.activeHeight);
+		height = Mathf.Ceil(root.activeHeight);
 	}
 }
